@@ -1,0 +1,28 @@
+namespace JSON;
+
+public static class Extensions
+{
+	private static readonly nint NativeMethodInfoPtr_Pop_Public_Static_T_List_1_T_0;
+
+	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 648183, RefRangeEnd = 648187, XrefRangeStart = 648183, XrefRangeEnd = 648183, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[global::Il2CppInterop.Common.Attributes.CallerCount(4)]
+	public unsafe static T Pop<T>(this global::Il2CppSystem.Collections.Generic.List<T> list)
+	{
+		nint num = 0;
+		nint* ptr = stackalloc nint[1];
+		*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(list);
+		// Static method, so the instance argument is 0; the one-slot array passes the list pointer
+		// as the sole argument. Pointer is per-T, so each closed generic type needs its own method
+		// info.
+		nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JSON.Extensions.MethodInfoStoreGeneric_Pop_Public_Static_T_List_1_T_0<T>.Pointer, 0, (void**)ptr, ref num);
+		// Turns a native exception into a managed one before the result is read.
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+		// Results come back boxed, so value types are unboxed here.
+		return global::Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(intPtr, isWeakRef: false, valueTypeWasBoxed: true);
+	}
+
+	private sealed class MethodInfoStoreGeneric_Pop_Public_Static_T_List_1_T_0<T>
+	{
+		internal static nint Pointer;
+	}
+}
