@@ -14,7 +14,7 @@ public static class Extensions
 		// Static method, so the instance argument is 0; the one-slot array passes the list pointer
 		// as the sole argument. Pointer is per-T, so each closed generic type needs its own method
 		// info.
-		nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JSON.Extensions.MethodInfoStoreGeneric_Pop_Public_Static_T_List_1_T_0<T>.Pointer, 0, (void**)ptr, ref num);
+		nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::JSON.Extensions.MethodInfoStoreGeneric_Pop_Public_Static_T_List_1_T_0<T>.Pointer, 0, (void**)ptr, out num);
 		// Turns a native exception into a managed one before the result is read.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 		// Results come back boxed, so value types are unboxed here.
