@@ -21,8 +21,28 @@ public static class Extensions
 		return global::Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(intPtr, isWeakRef: false, valueTypeWasBoxed: true);
 	}
 
+	/// <summary>
+	/// Extensions is static, so it cannot be a type argument of the class pointer store; its class
+	/// pointer is only needed here, to find the generic method definition.
+	/// </summary>
+	static Extensions()
+	{
+		nint nativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "JSON", "Extensions");
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+		NativeMethodInfoPtr_Pop_Public_Static_T_List_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "Pop", "T", "System.Collections.Generic.List<T>");
+	}
+
 	private sealed class MethodInfoStoreGeneric_Pop_Public_Static_T_List_1_T_0<T>
 	{
 		internal static nint Pointer;
+
+		// The method instantiated for T: the definition's reflection object, MakeGenericMethod with
+		// T's type, and back to a method pointer.
+		static MethodInfoStoreGeneric_Pop_Public_Static_T_List_1_T_0()
+		{
+			global::Il2CppSystem.Reflection.MethodInfo definition = new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Pop_Public_Static_T_List_1_T_0, 0));
+			global::Il2CppSystem.Type type = global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr));
+			Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(definition.MakeGenericMethod(new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[] { type }))));
+		}
 	}
 }
