@@ -91,7 +91,7 @@ internal static unsafe partial class NativeRuntime
 	internal static NativeClass Class(string assembly, string ns, string name, NativeClass parent = null, int valueSize = 0, NativeClass declaringType = null)
 	{
 		var c = new NativeClass { Assembly = assembly, Namespace = ns, Name = name, Parent = parent, ValueSize = valueSize, DeclaringType = declaringType };
-		c.Size = parent?.Size ?? 16;
+		c.Size = parent?.Size ?? 16 + valueSize;
 		c.Handle = Register(c);
 		Classes.Add(c);
 		return c;
