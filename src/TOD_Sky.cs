@@ -416,8 +416,8 @@ public partial class TOD_Sky : MonoBehaviour
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	/// <summary>
-	/// Sets every handle above once, in the form of the other wrappers' static constructors. No
-	/// metadata tokens are known for this class, so methods are found by name and signature.
+	/// Sets every handle above once. No metadata tokens are known for this class, so methods are
+	/// found by name and signature.
 	/// </summary>
 	static TOD_Sky()
 	{

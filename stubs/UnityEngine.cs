@@ -49,7 +49,6 @@ public struct Color
 
 public enum KeyCode
 {
-	None = 0,
 	Space = 32,
 	C = 99,
 	LeftShift = 304,
