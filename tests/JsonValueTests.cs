@@ -106,7 +106,7 @@ public class JsonValueTests
 		value._Array_k__BackingField = array;
 		value._Parent_k__BackingField = parent;
 		Assert.Equal(obj.Pointer, value._Obj_k__BackingField.Pointer);
-		Assert.Equal(array.Pointer, value.Array.Pointer);
+		Assert.Equal(array.Pointer, value._Array_k__BackingField.Pointer);
 		Assert.Equal(parent.Pointer, value._Parent_k__BackingField.Pointer);
 
 		value._Parent_k__BackingField = null;
