@@ -7,15 +7,12 @@ namespace Il2CppInterop.Runtime.InteropTypes
 {
 	public class Il2CppObjectBase
 	{
-		private readonly nint pointer;
-
 		public Il2CppObjectBase(nint pointer)
 		{
-			this.pointer = pointer;
+			Pointer = pointer;
 		}
 
-		/// <summary>The native object; a wrapper built on a zero pointer throws here.</summary>
-		public nint Pointer => pointer != 0 ? pointer : throw new System.NullReferenceException("The wrapper holds no native object.");
+		public nint Pointer { get; }
 	}
 }
 

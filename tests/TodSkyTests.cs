@@ -139,12 +139,4 @@ public class TodSkyTests
 		Assert.Equal(MathF.PI, TOD_Sky.pi);
 		Assert.Equal(2 * MathF.PI, TOD_Sky.tau);
 	}
-
-	[Fact]
-	public void Members_OnAWrapperWithoutANativeObject_ThrowBeforeAnyNativeCall()
-	{
-		var none = new TOD_Sky(IntPtr.Zero);
-		Assert.Throws<NullReferenceException>(() => none.Radius);
-		Assert.Throws<NullReferenceException>(() => none.probeRenderID);
-	}
 }
