@@ -1,3 +1,5 @@
+using Il2CppInterop.Runtime;
+
 public partial class TOD_Sky : UnityEngine.MonoBehaviour
 {
 	public unsafe UnityEngine.GameObject _ProbeInstance_k__BackingField
@@ -6,7 +8,7 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 		{
 			// The field offset is asked of the runtime on every access rather than fixed in the
 			// code, so it follows the native class layout.
-			nint num = System.IntPtr.Add(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ProbeInstance_k__BackingField));
+			nint num = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ProbeInstance_k__BackingField));
 			// The field holds a raw native object pointer, and zero means the native field is
 			// unset; the getter maps that to null instead of wrapping a zero handle.
 			nint num2 = *(nint*)(void*)num;
@@ -18,10 +20,10 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 		{
 			// Only the owner must be non-null here; a null value is passed through as a zero
 			// pointer and clears the field.
-			nint num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the runtime's write barrier, not a raw pointer write, so the
 			// native collector sees the new reference.
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, System.IntPtr.Add(num, (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ProbeInstance_k__BackingField)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, System.IntPtr.Add(num, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ProbeInstance_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -29,7 +31,7 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			nint num = System.IntPtr.Add(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ProbeEx_k__BackingField));
+			nint num = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ProbeEx_k__BackingField));
 			nint num2 = *(nint*)(void*)num;
 			// The field is typed only as MonoBehaviour, so the wrapper exposes no members of the
 			// component's concrete type.
@@ -37,8 +39,8 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 		}
 		set
 		{
-			nint num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, System.IntPtr.Add(num, (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ProbeEx_k__BackingField)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, System.IntPtr.Add(num, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ProbeEx_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -48,11 +50,11 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 		{
 			// This reads the float in place inside the native object, with no copy kept on the
 			// managed side; a set is seen by native code at once.
-			return *(float*)(void*)System.IntPtr.Add(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timeSinceLightUpdate));
+			return *(float*)(void*)System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timeSinceLightUpdate));
 		}
 		set
 		{
-			*(float*)(void*)System.IntPtr.Add(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timeSinceLightUpdate)) = value;
+			*(float*)(void*)System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timeSinceLightUpdate)) = value;
 		}
 	}
 
@@ -60,11 +62,11 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			return *(float*)(void*)System.IntPtr.Add(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timeSinceAmbientUpdate));
+			return *(float*)(void*)System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timeSinceAmbientUpdate));
 		}
 		set
 		{
-			*(float*)(void*)System.IntPtr.Add(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timeSinceAmbientUpdate)) = value;
+			*(float*)(void*)System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timeSinceAmbientUpdate)) = value;
 		}
 	}
 
@@ -72,11 +74,11 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			return *(float*)(void*)System.IntPtr.Add(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timeSinceReflectionUpdate));
+			return *(float*)(void*)System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timeSinceReflectionUpdate));
 		}
 		set
 		{
-			*(float*)(void*)System.IntPtr.Add(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timeSinceReflectionUpdate)) = value;
+			*(float*)(void*)System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timeSinceReflectionUpdate)) = value;
 		}
 	}
 
@@ -91,7 +93,7 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 			int result = 0;
 			// Static fields live apart from any instance, so the value is copied out through the
 			// runtime into a local, not read by offset.
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TOD_SAMPLES, &result);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TOD_SAMPLES, &result);
 			return result;
 		}
 	}
@@ -102,11 +104,11 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 		{
 			// The whole Vector3 is copied by value, so changing a component of the result does not
 			// touch the native field; assign the full vector back instead.
-			return *(UnityEngine.Vector3*)(void*)System.IntPtr.Add(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kBetaMie));
+			return *(UnityEngine.Vector3*)(void*)System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kBetaMie));
 		}
 		set
 		{
-			*(UnityEngine.Vector3*)(void*)System.IntPtr.Add(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kBetaMie)) = value;
+			*(UnityEngine.Vector3*)(void*)System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kBetaMie)) = value;
 		}
 	}
 
@@ -116,11 +118,11 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 		{
 			// Like the other Vector4 fields, this is read as one 16-byte block at the offset,
 			// which relies on the native and managed layouts matching.
-			return *(UnityEngine.Vector4*)(void*)System.IntPtr.Add(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kSun));
+			return *(UnityEngine.Vector4*)(void*)System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kSun));
 		}
 		set
 		{
-			*(UnityEngine.Vector4*)(void*)System.IntPtr.Add(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kSun)) = value;
+			*(UnityEngine.Vector4*)(void*)System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kSun)) = value;
 		}
 	}
 
@@ -128,11 +130,11 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			return *(UnityEngine.Vector4*)(void*)System.IntPtr.Add(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_k4PI));
+			return *(UnityEngine.Vector4*)(void*)System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_k4PI));
 		}
 		set
 		{
-			*(UnityEngine.Vector4*)(void*)System.IntPtr.Add(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_k4PI)) = value;
+			*(UnityEngine.Vector4*)(void*)System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_k4PI)) = value;
 		}
 	}
 
@@ -140,11 +142,11 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			return *(UnityEngine.Vector4*)(void*)System.IntPtr.Add(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kRadius));
+			return *(UnityEngine.Vector4*)(void*)System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kRadius));
 		}
 		set
 		{
-			*(UnityEngine.Vector4*)(void*)System.IntPtr.Add(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kRadius)) = value;
+			*(UnityEngine.Vector4*)(void*)System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kRadius)) = value;
 		}
 	}
 
@@ -152,11 +154,11 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			return *(UnityEngine.Vector4*)(void*)System.IntPtr.Add(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kScale));
+			return *(UnityEngine.Vector4*)(void*)System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kScale));
 		}
 		set
 		{
-			*(UnityEngine.Vector4*)(void*)System.IntPtr.Add(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kScale)) = value;
+			*(UnityEngine.Vector4*)(void*)System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kScale)) = value;
 		}
 	}
 
@@ -170,7 +172,7 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 			float result = 0f;
 			// The float comes from the native static field, not from a managed constant, so it
 			// matches whatever value the runtime holds.
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_pi, &result);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_pi, &result);
 			return result;
 		}
 	}
@@ -183,7 +185,7 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 		get
 		{
 			float result = 0f;
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_tau, &result);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_tau, &result);
 			return result;
 		}
 	}

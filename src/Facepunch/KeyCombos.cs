@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using UnityEngine;
 
 namespace Facepunch;
@@ -36,7 +35,7 @@ public abstract partial class KeyCombos : Il2CppSystem.Object
 		// keys.
 		nint* ptr = stackalloc nint[2];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)keys);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(keys);
 		// The call is static, so the instance pointer is zero.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterButton_Public_Static_Void_String_List_1_KeyCode_0, IntPtr.Zero, (void**)ptr, out num);
 		// Any native exception is rethrown here as a managed exception.

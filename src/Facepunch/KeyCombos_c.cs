@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using UnityEngine;
 
 namespace Facepunch;
@@ -43,7 +42,7 @@ public abstract partial class KeyCombos
 				// The static field is copied into a local pointer slot before it is checked and
 				// wrapped.
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
-				if (!(value == 0))
+				if (value != 0)
 				{
 					return new @__c(value);
 				}
@@ -53,7 +52,7 @@ public abstract partial class KeyCombos
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0)]
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -69,7 +68,7 @@ public abstract partial class KeyCombos
 			{
 				nint value = default(nint);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__0_0, &value);
-				if (!(value == 0))
+				if (value != 0)
 				{
 					return new Il2CppSystem.Func<KeyCode, string>(value);
 				}
@@ -79,7 +78,7 @@ public abstract partial class KeyCombos
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0)]
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__0_0, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__0_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -95,7 +94,7 @@ public abstract partial class KeyCombos
 			{
 				nint value = default(nint);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__0_1, &value);
-				if (!(value == 0))
+				if (value != 0)
 				{
 					return new Il2CppSystem.Func<string, string>(value);
 				}
@@ -107,7 +106,7 @@ public abstract partial class KeyCombos
 			{
 				// Stores only the native pointer. A null value clears the cache, so the native
 				// code rebuilds the delegate on its next use.
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__0_1, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__0_1, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -117,7 +116,7 @@ public abstract partial class KeyCombos
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
 			nint num;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -129,11 +128,11 @@ public abstract partial class KeyCombos
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 653519, XrefRangeEnd = 653525, MetadataInitTokenRva = 32025144L, MetadataInitFlagRva = 40536309L)]
 		public unsafe string _TryParse_b__0_1(string s)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num;
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(s);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__TryParse_b__0_1_Internal_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out num);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__TryParse_b__0_1_Internal_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The native result string is converted to a new managed string.
 			return IL2CPP.Il2CppStringToManaged(intPtr);

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using UnityEngine;
 
 namespace Facepunch;
@@ -31,7 +30,7 @@ public abstract partial class KeyCombos
 			{
 				// Reads the field straight from native memory, at the object pointer plus the
 				// field offset taken from the runtime.
-				nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keys));
+				nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keys));
 				nint value = *(nint*)fieldPtr;
 				// A zero pointer means the native field is unset, so null is returned rather than
 				// a wrapper around address zero.
@@ -47,10 +46,10 @@ public abstract partial class KeyCombos
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0)]
 			set
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Goes through the GC write barrier instead of writing memory directly, so the
 				// collector sees the new reference. Assigning null stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keys)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keys)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -60,7 +59,7 @@ public abstract partial class KeyCombos
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr))
 		{
 			nint num;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -69,13 +68,13 @@ public abstract partial class KeyCombos
 		public unsafe bool _RegisterButton_b__0()
 		{
 			// Checks only that the wrapper is non-null. The result is not used.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num;
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RegisterButton_b__0_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RegisterButton_b__0_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The native bool comes back boxed. It is unboxed, and any non-zero first byte counts
 			// as true.
-			return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(num2) != 0;
+			return *(byte*)IL2CPP.il2cpp_object_unbox(num2) != 0;
 		}
 
 		static __c__DisplayClass1_0()
