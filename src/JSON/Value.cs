@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 
 namespace JSON;
 
@@ -82,28 +81,17 @@ public class Value : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Value.NativeMethodInfoPtr_get_Obj_Public_Object_0, base.Pointer, null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			nint num = intPtr;
-			Object result;
 			// A zero pointer means the native property held null, and it is returned as null.
 			// Otherwise each call builds a fresh wrapper, so two reads can give different managed
 			// objects for the same native object; compare by Pointer, not by reference.
-			if (intPtr != 0)
-			{
-				result = new Object(num);
-			}
-			else
-			{
-				Object @object = null;
-				result = @object;
-			}
-			return result;
+			return (intPtr == IntPtr.Zero) ? null : new Object(intPtr);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IL2CPP.il2cpp_runtime_invoke(Value.NativeMethodInfoPtr_set_Obj_Public_Void_Object_0, base.Pointer, (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -117,25 +105,14 @@ public class Value : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Value.NativeMethodInfoPtr_get_Array_Public_Array_0, base.Pointer, null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			nint num = intPtr;
-			Array result;
-			if (intPtr != 0)
-			{
-				result = new Array(num);
-			}
-			else
-			{
-				Array array = null;
-				result = array;
-			}
-			return result;
+			return (intPtr == IntPtr.Zero) ? null : new Array(intPtr);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IL2CPP.il2cpp_runtime_invoke(Value.NativeMethodInfoPtr_set_Array_Public_Void_Array_0, base.Pointer, (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -165,25 +142,14 @@ public class Value : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Value.NativeMethodInfoPtr_get_Parent_Public_Value_0, base.Pointer, null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			nint num = intPtr;
-			Value result;
-			if (intPtr != 0)
-			{
-				result = new Value(num);
-			}
-			else
-			{
-				Value value = null;
-				result = value;
-			}
-			return result;
+			return (intPtr == IntPtr.Zero) ? null : new Value(intPtr);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		set
 		{
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IL2CPP.il2cpp_runtime_invoke(Value.NativeMethodInfoPtr_set_Parent_Public_Void_Value_0, base.Pointer, (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -203,18 +169,7 @@ public class Value : Il2CppSystem.Object
 		// object wrapped here, or null if the native conversion returned null.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Value.NativeMethodInfoPtr_op_Implicit_Public_Static_Value_String_0, (IntPtr)0, (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint num = intPtr;
-		Value result;
-		if (intPtr != 0)
-		{
-			result = new Value(num);
-		}
-		else
-		{
-			Value value = null;
-			result = value;
-		}
-		return result;
+		return (intPtr == IntPtr.Zero) ? null : new Value(intPtr);
 	}
 
 	[CallerCount(1)]
@@ -222,21 +177,10 @@ public class Value : Il2CppSystem.Object
 	public unsafe static implicit operator Value(Object obj)
 	{
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)obj);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Value.NativeMethodInfoPtr_op_Implicit_Public_Static_Value_Object_0, (IntPtr)0, (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint num = intPtr;
-		Value result;
-		if (intPtr != 0)
-		{
-			result = new Value(num);
-		}
-		else
-		{
-			Value value = null;
-			result = value;
-		}
-		return result;
+		return (intPtr == IntPtr.Zero) ? null : new Value(intPtr);
 	}
 
 	[CallerCount(1)]
@@ -244,21 +188,10 @@ public class Value : Il2CppSystem.Object
 	public unsafe static implicit operator Value(Array array)
 	{
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)array);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(array);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Value.NativeMethodInfoPtr_op_Implicit_Public_Static_Value_Array_0, (IntPtr)0, (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint num = intPtr;
-		Value result;
-		if (intPtr != 0)
-		{
-			result = new Value(num);
-		}
-		else
-		{
-			Value value = null;
-			result = value;
-		}
-		return result;
+		return (intPtr == IntPtr.Zero) ? null : new Value(intPtr);
 	}
 
 	/// <summary>
@@ -283,7 +216,7 @@ public class Value : Il2CppSystem.Object
 	public unsafe Value(Object obj) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Value>.NativeClassPtr))
 	{
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)obj);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
 		IL2CPP.il2cpp_runtime_invoke(Value.NativeMethodInfoPtr__ctor_Public_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -293,7 +226,7 @@ public class Value : Il2CppSystem.Object
 	public unsafe Value(Array array) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Value>.NativeClassPtr))
 	{
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)array);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(array);
 		IL2CPP.il2cpp_runtime_invoke(Value.NativeMethodInfoPtr__ctor_Public_Void_Array_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -307,7 +240,7 @@ public class Value : Il2CppSystem.Object
 	public unsafe Value(Value value) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Value>.NativeClassPtr))
 	{
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IL2CPP.il2cpp_runtime_invoke(Value.NativeMethodInfoPtr__ctor_Public_Void_Value_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -435,21 +368,11 @@ public class Value : Il2CppSystem.Object
 			// The stored pointer is read raw. Zero maps to null, and anything else gets a new
 			// wrapper on every read.
 			IntPtr intPtr = *(IntPtr*)(base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Obj_k__BackingField));
-			Object result;
-			if (intPtr != 0)
-			{
-				result = new Object(intPtr);
-			}
-			else
-			{
-				Object @object = null;
-				result = @object;
-			}
-			return result;
+			return (intPtr == IntPtr.Zero) ? null : new Object(intPtr);
 		}
 		set
 		{
-			IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Obj_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Obj_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -458,21 +381,11 @@ public class Value : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)(base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Array_k__BackingField));
-			Array result;
-			if (intPtr != 0)
-			{
-				result = new Array(intPtr);
-			}
-			else
-			{
-				Array array = null;
-				result = array;
-			}
-			return result;
+			return (intPtr == IntPtr.Zero) ? null : new Array(intPtr);
 		}
 		set
 		{
-			IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Array_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Array_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -493,21 +406,11 @@ public class Value : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)(base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Parent_k__BackingField));
-			Value result;
-			if (intPtr != 0)
-			{
-				result = new Value(intPtr);
-			}
-			else
-			{
-				Value value = null;
-				result = value;
-			}
-			return result;
+			return (intPtr == IntPtr.Zero) ? null : new Value(intPtr);
 		}
 		set
 		{
-			IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Parent_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Value.NativeFieldInfoPtr__Parent_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
