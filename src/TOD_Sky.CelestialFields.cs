@@ -19,11 +19,11 @@ public partial class TOD_Sky : MonoBehaviour
 		{
 			// The offset is looked up again on every access rather than cached; any faster path
 			// must still use the offset for this exact field handle.
-			return *(float*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunZenith_k__BackingField));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunZenith_k__BackingField));
 		}
 		set
 		{
-			*(float*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunZenith_k__BackingField)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunZenith_k__BackingField)) = value;
 		}
 	}
 
@@ -31,11 +31,11 @@ public partial class TOD_Sky : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunAltitude_k__BackingField));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunAltitude_k__BackingField));
 		}
 		set
 		{
-			*(float*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunAltitude_k__BackingField)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunAltitude_k__BackingField)) = value;
 		}
 	}
 
@@ -43,11 +43,11 @@ public partial class TOD_Sky : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunAzimuth_k__BackingField));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunAzimuth_k__BackingField));
 		}
 		set
 		{
-			*(float*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunAzimuth_k__BackingField)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunAzimuth_k__BackingField)) = value;
 		}
 	}
 
@@ -55,11 +55,11 @@ public partial class TOD_Sky : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonZenith_k__BackingField));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonZenith_k__BackingField));
 		}
 		set
 		{
-			*(float*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonZenith_k__BackingField)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonZenith_k__BackingField)) = value;
 		}
 	}
 
@@ -67,11 +67,11 @@ public partial class TOD_Sky : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonAltitude_k__BackingField));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonAltitude_k__BackingField));
 		}
 		set
 		{
-			*(float*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonAltitude_k__BackingField)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonAltitude_k__BackingField)) = value;
 		}
 	}
 
@@ -79,11 +79,11 @@ public partial class TOD_Sky : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonAzimuth_k__BackingField));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonAzimuth_k__BackingField));
 		}
 		set
 		{
-			*(float*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonAzimuth_k__BackingField)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonAzimuth_k__BackingField)) = value;
 		}
 	}
 
@@ -96,11 +96,11 @@ public partial class TOD_Sky : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunsetTime_k__BackingField));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunsetTime_k__BackingField));
 		}
 		set
 		{
-			*(float*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunsetTime_k__BackingField)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunsetTime_k__BackingField)) = value;
 		}
 	}
 
@@ -108,11 +108,11 @@ public partial class TOD_Sky : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunriseTime_k__BackingField));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunriseTime_k__BackingField));
 		}
 		set
 		{
-			*(float*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunriseTime_k__BackingField)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunriseTime_k__BackingField)) = value;
 		}
 	}
 
@@ -120,11 +120,11 @@ public partial class TOD_Sky : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalSiderealTime_k__BackingField));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalSiderealTime_k__BackingField));
 		}
 		set
 		{
-			*(float*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalSiderealTime_k__BackingField)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalSiderealTime_k__BackingField)) = value;
 		}
 	}
 
@@ -136,11 +136,11 @@ public partial class TOD_Sky : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunVisibility_k__BackingField));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunVisibility_k__BackingField));
 		}
 		set
 		{
-			*(float*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunVisibility_k__BackingField)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunVisibility_k__BackingField)) = value;
 		}
 	}
 
@@ -148,11 +148,11 @@ public partial class TOD_Sky : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonVisibility_k__BackingField));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonVisibility_k__BackingField));
 		}
 		set
 		{
-			*(float*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonVisibility_k__BackingField)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonVisibility_k__BackingField)) = value;
 		}
 	}
 
@@ -167,11 +167,11 @@ public partial class TOD_Sky : MonoBehaviour
 		{
 			// Returns a copy, so changing a component of the result does nothing to the stored
 			// direction; the whole vector has to be assigned back through the setter.
-			return *(Vector3*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunDirection_k__BackingField));
+			return *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunDirection_k__BackingField));
 		}
 		set
 		{
-			*(Vector3*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunDirection_k__BackingField)) = value;
+			*(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunDirection_k__BackingField)) = value;
 		}
 	}
 
@@ -179,11 +179,11 @@ public partial class TOD_Sky : MonoBehaviour
 	{
 		get
 		{
-			return *(Vector3*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonDirection_k__BackingField));
+			return *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonDirection_k__BackingField));
 		}
 		set
 		{
-			*(Vector3*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonDirection_k__BackingField)) = value;
+			*(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonDirection_k__BackingField)) = value;
 		}
 	}
 
@@ -191,11 +191,11 @@ public partial class TOD_Sky : MonoBehaviour
 	{
 		get
 		{
-			return *(Vector3*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightDirection_k__BackingField));
+			return *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightDirection_k__BackingField));
 		}
 		set
 		{
-			*(Vector3*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightDirection_k__BackingField)) = value;
+			*(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LightDirection_k__BackingField)) = value;
 		}
 	}
 
@@ -203,11 +203,11 @@ public partial class TOD_Sky : MonoBehaviour
 	{
 		get
 		{
-			return *(Vector3*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalSunDirection_k__BackingField));
+			return *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalSunDirection_k__BackingField));
 		}
 		set
 		{
-			*(Vector3*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalSunDirection_k__BackingField)) = value;
+			*(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalSunDirection_k__BackingField)) = value;
 		}
 	}
 
@@ -215,11 +215,11 @@ public partial class TOD_Sky : MonoBehaviour
 	{
 		get
 		{
-			return *(Vector3*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalMoonDirection_k__BackingField));
+			return *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalMoonDirection_k__BackingField));
 		}
 		set
 		{
-			*(Vector3*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalMoonDirection_k__BackingField)) = value;
+			*(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalMoonDirection_k__BackingField)) = value;
 		}
 	}
 
@@ -227,11 +227,11 @@ public partial class TOD_Sky : MonoBehaviour
 	{
 		get
 		{
-			return *(Vector3*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalLightDirection_k__BackingField));
+			return *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalLightDirection_k__BackingField));
 		}
 		set
 		{
-			*(Vector3*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalLightDirection_k__BackingField)) = value;
+			*(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalLightDirection_k__BackingField)) = value;
 		}
 	}
 
@@ -243,11 +243,11 @@ public partial class TOD_Sky : MonoBehaviour
 	{
 		get
 		{
-			return *(Color*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunLightColor_k__BackingField));
+			return *(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunLightColor_k__BackingField));
 		}
 		set
 		{
-			*(Color*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunLightColor_k__BackingField)) = value;
+			*(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunLightColor_k__BackingField)) = value;
 		}
 	}
 
@@ -255,11 +255,11 @@ public partial class TOD_Sky : MonoBehaviour
 	{
 		get
 		{
-			return *(Color*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonLightColor_k__BackingField));
+			return *(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonLightColor_k__BackingField));
 		}
 		set
 		{
-			*(Color*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonLightColor_k__BackingField)) = value;
+			*(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonLightColor_k__BackingField)) = value;
 		}
 	}
 
@@ -267,11 +267,11 @@ public partial class TOD_Sky : MonoBehaviour
 	{
 		get
 		{
-			return *(Color*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunRayColor_k__BackingField));
+			return *(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunRayColor_k__BackingField));
 		}
 		set
 		{
-			*(Color*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunRayColor_k__BackingField)) = value;
+			*(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunRayColor_k__BackingField)) = value;
 		}
 	}
 
@@ -279,11 +279,11 @@ public partial class TOD_Sky : MonoBehaviour
 	{
 		get
 		{
-			return *(Color*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonRayColor_k__BackingField));
+			return *(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonRayColor_k__BackingField));
 		}
 		set
 		{
-			*(Color*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonRayColor_k__BackingField)) = value;
+			*(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonRayColor_k__BackingField)) = value;
 		}
 	}
 
@@ -291,11 +291,11 @@ public partial class TOD_Sky : MonoBehaviour
 	{
 		get
 		{
-			return *(Color*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunSkyColor_k__BackingField));
+			return *(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunSkyColor_k__BackingField));
 		}
 		set
 		{
-			*(Color*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunSkyColor_k__BackingField)) = value;
+			*(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunSkyColor_k__BackingField)) = value;
 		}
 	}
 
@@ -303,11 +303,11 @@ public partial class TOD_Sky : MonoBehaviour
 	{
 		get
 		{
-			return *(Color*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonSkyColor_k__BackingField));
+			return *(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonSkyColor_k__BackingField));
 		}
 		set
 		{
-			*(Color*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonSkyColor_k__BackingField)) = value;
+			*(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonSkyColor_k__BackingField)) = value;
 		}
 	}
 
@@ -315,11 +315,11 @@ public partial class TOD_Sky : MonoBehaviour
 	{
 		get
 		{
-			return *(Color*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunMeshColor_k__BackingField));
+			return *(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunMeshColor_k__BackingField));
 		}
 		set
 		{
-			*(Color*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunMeshColor_k__BackingField)) = value;
+			*(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunMeshColor_k__BackingField)) = value;
 		}
 	}
 
@@ -327,11 +327,11 @@ public partial class TOD_Sky : MonoBehaviour
 	{
 		get
 		{
-			return *(Color*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonMeshColor_k__BackingField));
+			return *(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonMeshColor_k__BackingField));
 		}
 		set
 		{
-			*(Color*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonMeshColor_k__BackingField)) = value;
+			*(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonMeshColor_k__BackingField)) = value;
 		}
 	}
 
@@ -339,11 +339,11 @@ public partial class TOD_Sky : MonoBehaviour
 	{
 		get
 		{
-			return *(Color*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunCloudColor_k__BackingField));
+			return *(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunCloudColor_k__BackingField));
 		}
 		set
 		{
-			*(Color*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunCloudColor_k__BackingField)) = value;
+			*(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SunCloudColor_k__BackingField)) = value;
 		}
 	}
 
@@ -351,11 +351,11 @@ public partial class TOD_Sky : MonoBehaviour
 	{
 		get
 		{
-			return *(Color*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonCloudColor_k__BackingField));
+			return *(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonCloudColor_k__BackingField));
 		}
 		set
 		{
-			*(Color*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonCloudColor_k__BackingField)) = value;
+			*(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonCloudColor_k__BackingField)) = value;
 		}
 	}
 
@@ -363,11 +363,11 @@ public partial class TOD_Sky : MonoBehaviour
 	{
 		get
 		{
-			return *(Color*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FogColor_k__BackingField));
+			return *(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FogColor_k__BackingField));
 		}
 		set
 		{
-			*(Color*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FogColor_k__BackingField)) = value;
+			*(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FogColor_k__BackingField)) = value;
 		}
 	}
 
@@ -375,11 +375,11 @@ public partial class TOD_Sky : MonoBehaviour
 	{
 		get
 		{
-			return *(Color*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GroundColor_k__BackingField));
+			return *(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GroundColor_k__BackingField));
 		}
 		set
 		{
-			*(Color*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GroundColor_k__BackingField)) = value;
+			*(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GroundColor_k__BackingField)) = value;
 		}
 	}
 
@@ -387,11 +387,11 @@ public partial class TOD_Sky : MonoBehaviour
 	{
 		get
 		{
-			return *(Color*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AmbientColor_k__BackingField));
+			return *(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AmbientColor_k__BackingField));
 		}
 		set
 		{
-			*(Color*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AmbientColor_k__BackingField)) = value;
+			*(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AmbientColor_k__BackingField)) = value;
 		}
 	}
 
@@ -399,11 +399,11 @@ public partial class TOD_Sky : MonoBehaviour
 	{
 		get
 		{
-			return *(Color*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonHaloColor_k__BackingField));
+			return *(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonHaloColor_k__BackingField));
 		}
 		set
 		{
-			*(Color*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonHaloColor_k__BackingField)) = value;
+			*(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MoonHaloColor_k__BackingField)) = value;
 		}
 	}
 
@@ -417,17 +417,16 @@ public partial class TOD_Sky : MonoBehaviour
 		{
 			// Reads the raw native pointer stored in the field; a zero pointer means the engine
 			// holds no probe.
-			IntPtr intPtr = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Probe_k__BackingField));
-			IntPtr intPtr2;
+			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Probe_k__BackingField));
 			// A zero pointer must map to null here, because wrapping a zero pointer would give a
 			// managed wrapper around no engine object.
-			if ((intPtr2 = intPtr) == 0)
+			if (intPtr == 0)
 			{
 				return null;
 			}
 			// Each read builds a new wrapper around the same native pointer, so two reads give
 			// distinct wrapper objects even when the engine holds one probe.
-			return new ReflectionProbe(intPtr2);
+			return new ReflectionProbe(intPtr);
 		}
 		set
 		{
