@@ -13,8 +13,6 @@ public partial class TOD_Sky : UnityEngine.MonoBehaviour
 	/// </summary>
 	public TOD_Sky(System.IntPtr pointer) : base(pointer) { }
 
-	// Properties with getters/setters using IL2CPP interop
-
     public static unsafe Il2CppSystem.Collections.Generic.List<TOD_Sky> instances
     {
         // The list is shared through one static field rather than held per instance.
