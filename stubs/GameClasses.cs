@@ -1,4 +1,4 @@
-// Stand-in of the game process (GameAssembly), part 3 of stubs/: the game's native classes that the
+// Stand-in of the game process (GameAssembly): the game's native classes that the
 // wrappers reach, with plain bodies over their own native state: the Unity types the sky's fields
 // hold, System.Collections.Generic.List<T> per element class, JSON.Value / Object / Array /
 // Extensions, and Facepunch.KeyCombos with its lambda holder, its closure and a button registry

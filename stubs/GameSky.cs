@@ -1,4 +1,4 @@
-// Stand-in of the game process (GameAssembly), part 3 of stubs/: the game's native TOD_Sky and the
+// Stand-in of the game process (GameAssembly): the game's native TOD_Sky and the
 // classes its fields hold. It renders nothing, so Headless is true. Its fields are the 73 that the
 // wrapper declares handles for; each auto-property get_X/set_X reads/writes <X>k__BackingField.
 // Radius is the dome radius the host started the sky with (kept in the stand-in-only field

@@ -1,4 +1,4 @@
-// Stand-in of the game process (GameAssembly), part 3 of stubs/: the host's side of the game, for
+// Stand-in of the game process (GameAssembly): the host's side of the game, for
 // the example and the tests: start a sky, hold and release keys on the stand-in keyboard, read the
 // buttons registered with the game's input system and ask whether one is down.
 using System.Collections.Generic;

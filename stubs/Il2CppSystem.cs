@@ -1,5 +1,5 @@
-// Stand-ins of the game's generated interop types for its runtime library (Il2CppSystem.*), part 2
-// of stubs/: wrappers with a pointer constructor over native objects of the runtime stand-in.
+// Stand-ins of the game's generated interop types for its runtime library (Il2CppSystem.*):
+// wrappers with a pointer constructor over native objects of the runtime stand-in.
 // List<T> gives callers new List<T>(), Add, Count and the indexer over the native list of T's
 // element class; Type and MethodInfo carry the generic-method lookup that JSON.Extensions.Pop uses.
 using GameAssembly;

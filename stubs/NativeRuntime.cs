@@ -1,4 +1,4 @@
-// Stand-in of the game process (GameAssembly), part 3 of stubs/: an in-process model of the native
+// Stand-in of the game process (GameAssembly): an in-process model of the native
 // IL2CPP runtime that the IL2CPP.il2cpp_* calls land on. A native object is a zeroed block of
 // unmanaged memory: a 16-byte header whose first 8 bytes are its class handle, then its instance
 // fields at the offsets its class gives them. Classes, fields and methods are declared by the

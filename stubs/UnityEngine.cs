@@ -1,4 +1,4 @@
-// Stand-ins of the game's generated interop types for Unity (UnityEngine.*), part 2 of stubs/: the
+// Stand-ins of the game's generated interop types for Unity (UnityEngine.*): the
 // component and object wrappers with a pointer constructor, and the value types the sky's fields
 // and the key lists hold, laid out as the native ones.
 using System.Runtime.InteropServices;
