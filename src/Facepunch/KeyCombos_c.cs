@@ -32,7 +32,7 @@ public abstract partial class KeyCombos
 		/// The shared native instance of this class. Null is returned while the native static field
 		/// is still zero.
 		/// </summary>
-		public static unsafe @__c __9
+		public static unsafe __c __9
 		{
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0)]
@@ -44,7 +44,7 @@ public abstract partial class KeyCombos
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
 				if (value != 0)
 				{
-					return new @__c(value);
+					return new __c(value);
 				}
 				return null;
 			}
